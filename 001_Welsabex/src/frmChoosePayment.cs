@@ -110,7 +110,7 @@ namespace Welsabex
             else
             {
                 // The price depends on the current time, so it is recomputed on every selection.
-                m_ServicePrice = Functions.GetPriceForService(m_Services[i], System.DateTime.Now);
+                m_ServicePrice = Forms.frmChoosePayment.GetPriceForService(m_Services[i], System.DateTime.Now);
                 this.lblPrice.Text = m_ServicePrice.ToString("C");
             }
         }

@@ -1,0 +1,17 @@
+namespace Welsabex.Network
+{
+    public enum EVWelsabexRequestType
+    {
+        Login,
+
+        ClientInfo,
+
+        ClientUpdate,
+
+        AddOrEditClient,
+
+        ClientExit,
+
+        ClientsInClubReport
+    }
+}

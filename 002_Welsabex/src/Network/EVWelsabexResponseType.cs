@@ -1,0 +1,11 @@
+namespace Welsabex.Network
+{
+    public enum EVWelsabexResponseType
+    {
+        General,
+
+        ClientEnter,
+
+        ClientExit
+    }
+}
