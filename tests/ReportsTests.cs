@@ -51,6 +51,7 @@ namespace Welsabex.Tests
             AddSale(DateTime.Now, "Fitness", 5m);
             AddSale(DateTime.Today, "Sauna", 2.5m);
             AddSale(DateTime.Today.AddMonths(-1), "Sauna", 100m);
+            AddSale(DateTime.Today.AddMonths(1), "Sauna", 100m);
 
             using (frmReports reports = new frmReports())
             {
@@ -83,16 +84,17 @@ namespace Welsabex.Tests
         }
 
         [Fact]
-        public void ReportsOffersEveryTableAndSumsTheSales()
+        public void ReportsOffersTheTablesThatAreNotForbiddenAndSumsTheSales()
         {
             TestProgram.Load();
+            Globals.m_Database.ForbiddenTables.Add("Services");
             using (frmReports reports = new frmReports())
             {
                 reports.Show();
                 Click(reports, "btnReports", dialog =>
                 {
                     ComboBox tables = TestProgram.Find<ComboBox>(dialog);
-                    Assert.Equal(new[] { "Clients", "Services", "Client Subscriptions", "Sales" }, tables.Items.Cast<string>());
+                    Assert.Equal(new[] { "Clients", "Client Subscriptions", "Sales" }, tables.Items.Cast<string>());
 
                     tables.SelectedItem = "Sales";
                     Assert.Equal(3, ShownColumn(dialog, "Item").Length);
