@@ -2,11 +2,12 @@
 // set's rows, with sums under them.
 #region Using Directives
 
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+
+using VFramework.Database;
 
 #endregion
 
@@ -113,11 +114,11 @@ namespace VFramework.Dialogs
                 if (!view.Table.Columns.Contains(column))
                     continue;
 
-                decimal sum = 0;
+                decimal sum = 0, value;
                 foreach (DataRowView row in view)
                 {
-                    if (!Convert.IsDBNull(row[column]))
-                        sum += Convert.ToDecimal(row[column]);
+                    if (VDataHelpers.TryGetValue(row.Row, column, out value))
+                        sum += value;
                 }
                 sums.Add(column + ": " + sum);
             }
