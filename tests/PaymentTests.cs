@@ -37,6 +37,45 @@ namespace Welsabex.Tests
             }
         }
 
+        [Fact]
+        public void PreselectsTheGridsCurrentSubscriptionPastAnExpiredRow()
+        {
+            TestProgram.Load();
+            Globals.DataSet.ClientSubscriptions.Rows.Add(5, "Sauna, a year", null, null, 40, "1001", new DateTime(2024, 1, 1), new DateTime(2099, 12, 31));
+
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                main.cbClients.SelectedValue = "1001";
+                main.dgvSubscriptions.CurrentCell = main.dgvSubscriptions.Rows[2].Cells[0];
+
+                TestProgram.Answer(main.btnEnter.PerformClick, dialog =>
+                    Assert.Equal(5, ((Subscription)TestProgram.Find<ComboBox>(dialog, "cbSubscription").SelectedItem).ID));
+            }
+        }
+
+        [Fact]
+        public void OKOnTheEmptyServiceTabLetsTheClientInWithTheSubscription()
+        {
+            TestProgram.Load();
+            foreach (DataRow service in Globals.DataSet.Services.Select())
+                service.Delete();
+
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                main.cbClients.SelectedValue = "1001";
+
+                TestProgram.Answer(main.btnEnter.PerformClick, dialog =>
+                {
+                    TestProgram.Find<TabControl>(dialog, "tab").SelectedIndex = 1;
+                    TestProgram.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Assert.True(Globals.ClientsInClub.Contains("1001"));
+                Assert.Equal(3, Globals.DataSet.Sales.Rows.Count);
+            }
+        }
+
         [Theory]
         [InlineData(null, null, null, 2, 3, "23:00", 1)]
         [InlineData("08:00", null, null, 2, 3, "23:00", 1)]

@@ -35,6 +35,7 @@ namespace Welsabex
         {
             frmClientsInClub clientsForm = new frmClientsInClub();
             clientsForm.ShowDialog();
+            clientsForm.Dispose();
         }
 
         private void btnBirthdays_Click(object sender, EventArgs e)
@@ -42,10 +43,12 @@ namespace Welsabex
             VDataSetReportDialog dialog = new VDataSetReportDialog((DataSet)Globals.DataSet);
             dialog.Title = string.Format("{0} - {1:m}, {2:m}", this.btnBirthdays.Text, DateTime.Today, DateTime.Today.AddDays(1));
             
-            // Prefix match on the birth date converted to text, covering today and tomorrow. This
-            // only works while that text begins with the same day/month order as the prefix.
-            string sFilterString = string.Format("CONVERT([{0}], 'System.String') LIKE '{1}*' OR CONVERT([{0}], 'System.String') LIKE '{2}*'",
-                Globals.DataSet.Clients.Birth_DateColumn.ColumnName, GetGeneralDayMonthString(DateTime.Today), GetGeneralDayMonthString(DateTime.Today.AddDays(1)));
+            // Prefix match on the birth date converted to text, covering today and tomorrow. The
+            // prefix ends with the date separator, so "3/1" does not also match "3/15". This only
+            // works while that text begins with the same day/month order as the prefix.
+            string sFilterString = string.Format("CONVERT([{0}], 'System.String') LIKE '{1}{3}*' OR CONVERT([{0}], 'System.String') LIKE '{2}{3}*'",
+                Globals.DataSet.Clients.Birth_DateColumn.ColumnName, GetGeneralDayMonthString(DateTime.Today), GetGeneralDayMonthString(DateTime.Today.AddDays(1)),
+                CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator);
             dialog.ShowDialog(Globals.DataSet.Clients.TableName, sFilterString, Globals.DataSet.Clients.Birth_DateColumn.ColumnName);
         }
 
@@ -58,6 +61,7 @@ namespace Welsabex
             form.Text = this.btnBalance.Text;
 
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void btnReports_Click(object sender, EventArgs e)

@@ -70,10 +70,10 @@ namespace Welsabex.Forms
                 FillSubscriptions();
 
                 tab.SelectedIndex = 0;
-                // The grid's current row index is used directly as the combo index, and it is
-                // applied only when it is in range.
-                int index = (dataGrid.CurrentRow != null ? dataGrid.CurrentRow.Index : 0);
-                if (cbSubscription.Items.Count > 0 && 
+                // The grid's current row is found among the active subscriptions by its ID, and
+                // selected only when it is one of them.
+                int index = (dataGrid.CurrentRow != null ? m_Subscriptions.FindIndex(s => s.ID == (int)dataGrid.CurrentRow.Cells[0].Value) : 0);
+                if (cbSubscription.Items.Count > 0 && index >= 0 &&
                     index < cbSubscription.Items.Count) 
                 {
                     cbSubscription.SelectedIndex = index;
@@ -90,9 +90,10 @@ namespace Welsabex.Forms
         public object SelectedObject {
             get
             {
-                // Subscription tab with a selection returns a Subscription; in every other case
-                // this returns the service DataRow. Callers must check the returned type.
-                if (tab.SelectedIndex == 0 && cbSubscription.SelectedIndex != -1) {
+                // A subscription selection returns a Subscription on its tab, or on the service tab
+                // when no service is selected; in every other case this returns the service
+                // DataRow. Callers must check the returned type.
+                if (cbSubscription.SelectedIndex != -1 && (tab.SelectedIndex == 0 || cbService.SelectedIndex == -1)) {
                     return (Subscription) cbSubscription.SelectedItem;
                 }  else {
                     DataRowView row = (DataRowView) cbService.SelectedItem;
