@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using System.Globalization;
 
@@ -40,7 +39,7 @@ namespace Welsabex
 
         private void btnBirthdays_Click(object sender, EventArgs e)
         {
-            VDataSetReportDialog dialog = new VDataSetReportDialog((DataSet)Globals.DataSet);
+            VDataSetReportDialog dialog = new VDataSetReportDialog(Globals.DataSet);
             dialog.Title = string.Format("{0} - {1:m}, {2:m}", this.btnBirthdays.Text, DateTime.Today, DateTime.Today.AddDays(1));
             
             // Prefix match on the birth date converted to text, covering today and tomorrow. The
@@ -74,7 +73,7 @@ namespace Welsabex
                 tablesToIgnore.Add(Globals.m_Dictionary.Translate("en-US", CultureInfo.CurrentUICulture.Name, Globals.m_Database.ForbiddenTables[i]));
             }
 
-            VDataSetReportDialog dialog = new VDataSetReportDialog((DataSet)Globals.DataSet, tablesToIgnore);
+            VDataSetReportDialog dialog = new VDataSetReportDialog(Globals.DataSet, tablesToIgnore);
             dialog.Title = this.btnReports.Text;
 
             dialog.SetColumnsToSum(Globals.DataSet.Sales.TotalColumn.ColumnName);
@@ -83,7 +82,7 @@ namespace Welsabex
 
         private void btnDayReport_Click(object sender, EventArgs e)
         {
-            VDataSetReportDialog dialog = new VDataSetReportDialog((DataSet)Globals.DataSet);
+            VDataSetReportDialog dialog = new VDataSetReportDialog(Globals.DataSet);
             dialog.Title = this.btnDayReport.Text + " - " + DateTime.Today.ToLongDateString();
             dialog.SetColumnsToSum(Globals.DataSet.Sales.TotalColumn.ColumnName);
 

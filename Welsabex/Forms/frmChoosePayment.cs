@@ -94,7 +94,7 @@ namespace Welsabex.Forms
                 // when no service is selected; in every other case this returns the service
                 // DataRow. Callers must check the returned type.
                 if (cbSubscription.SelectedIndex != -1 && (tab.SelectedIndex == 0 || cbService.SelectedIndex == -1)) {
-                    return (Subscription) cbSubscription.SelectedItem;
+                    return cbSubscription.SelectedItem;
                 }  else {
                     DataRowView row = (DataRowView) cbService.SelectedItem;
                     return row.Row;
