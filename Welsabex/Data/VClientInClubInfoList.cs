@@ -28,8 +28,8 @@ namespace Welsabex.Data
         /// </summary>
         public int IndexOf(string clientId)
         {
-            int r = Count;
-            for (int i = 0; i < r; i++)
+            int count = Count;
+            for (int i = 0; i < count; i++)
             {
                 if (this[i].CardId == clientId)
                 {

@@ -152,11 +152,11 @@ namespace Welsabex.Forms
             string colVisitsRemaining = VLoc.Get("VisitsRemainingColumn");
 
             int rowCount = subscriptions.Count;
-            for (int rowID = 0; rowID < rowCount; rowID++)
+            for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
             {
-                DataGridViewRow row = subscriptions[rowID];
+                DataGridViewRow row = subscriptions[rowIndex];
 
-                if (IsActive(subscriptions[rowID]))
+                if (IsActive(row))
                 {
                     // The first cell must hold a boxed int ID, and the name cell must hold a
                     // string or null. Any other type throws an InvalidCastException.
@@ -274,7 +274,7 @@ namespace Welsabex.Forms
         {
             decimal price1, price2, price3;
 
-            float day = ConvertToFloat(timeOfDay);
+            float hours = ConvertToFloat(timeOfDay);
             List<float> times = new List<float>();
 
             object Time1 = service["Time1"];
@@ -306,9 +306,9 @@ namespace Welsabex.Forms
 
                 case 2: {
                         // With two times, Time2 starts the Price2 tier. A negative Price2 keeps
-                        // Price1. Example: Time2 18:00 and now 18:30 gives day 18.5 >= 18.0, so
+                        // Price1. Example: Time2 18:00 and now 18:30 gives hours 18.5 >= 18.0, so
                         // Price2 is returned.
-                        if (day >= times[1] && price2 >= 0)
+                        if (hours >= times[1] && price2 >= 0)
                         {
                             return price2;
                         } else {
@@ -320,12 +320,12 @@ namespace Welsabex.Forms
                         // Before Time2, or when Price2 is negative, Price1 applies, and Time3 is
                         // then never checked. From Time3 on, Price3 applies if it is not negative;
                         // otherwise Price2 applies.
-                        if (day < times[1] || price2 < 0)
+                        if (hours < times[1] || price2 < 0)
                         {
                             return price1;
                         }
 
-                        if (day >= times[2] && price3 >= 0) {
+                        if (hours >= times[2] && price3 >= 0) {
                             return price3;
                         } else {
                             return price2;
